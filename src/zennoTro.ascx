@@ -1,0 +1,1 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="zennoTro.CONTROLTEMPLATES.zennoTro.zennoTro" %>
