@@ -15,6 +15,5 @@ public class Host : MarshalByRefObject
     public void Serve(string page)
     {
         HttpRuntime.ProcessRequest(new SimpleWorkerRequest(page, "", Console.Out));
-        Console.Out.Flush();
     }
 }
