@@ -1,4 +1,5 @@
 BIN = site/bin
+.PHONY: all test
 
 all: $(BIN)/zennoTro.dll $(BIN)/Host.exe
 	cp src/zennoTro.ascx example/Default.aspx site/
